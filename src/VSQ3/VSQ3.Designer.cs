@@ -523,4 +523,153 @@ public class singer {
     }
 }
 
+[System.Serializable()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class mCtrl {
+    
+    private int posTickField;
+    
+    private typeParamAttr attrField;
+    
+    public int posTick {
+        get {
+            return this.posTickField;
+        }
+        set {
+            this.posTickField = value;
+        }
+    }
+    
+    public typeParamAttr attr {
+        get {
+            return this.attrField;
+        }
+        set {
+            this.attrField = value;
+        }
+    }
+}
+
+[System.Serializable()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class sCtrl {
+    
+    private int posTickField;
+    
+    private typeParamAttr attrField;
+    
+    public int posTick {
+        get {
+            return this.posTickField;
+        }
+        set {
+            this.posTickField = value;
+        }
+    }
+    
+    public typeParamAttr attr {
+        get {
+            return this.attrField;
+        }
+        set {
+            this.attrField = value;
+        }
+    }
+}
+
+[System.Serializable()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class note {
+    
+    private int posTickField;
+    
+    private int durTickField;
+    
+    private byte noteNumField;
+    
+    private byte velocityField;
+    
+    private System.Xml.XmlCDataSection lyricField;
+    
+    private typePhonemes phnmsField;
+    
+    private typeParamAttr[] noteStyleField;
+    
+    public int posTick {
+        get {
+            return this.posTickField;
+        }
+        set {
+            this.posTickField = value;
+        }
+    }
+    
+    public int durTick {
+        get {
+            return this.durTickField;
+        }
+        set {
+            this.durTickField = value;
+        }
+    }
+    
+    public byte noteNum {
+        get {
+            return this.noteNumField;
+        }
+        set {
+            this.noteNumField = value;
+        }
+    }
+    
+    public byte velocity {
+        get {
+            return this.velocityField;
+        }
+        set {
+            this.velocityField = value;
+        }
+    }
+    
+    public System.Xml.XmlCDataSection lyric {
+        get {
+            return this.lyricField;
+        }
+        set {
+            this.lyricField = value;
+        }
+    }
+    
+    public typePhonemes phnms {
+        get {
+            return this.phnmsField;
+        }
+        set {
+            this.phnmsField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlArrayItemAttribute("attr", IsNullable=false)]
+    public typeParamAttr[] noteStyle {
+        get {
+            return this.noteStyleField;
+        }
+        set {
+            this.noteStyleField = value;
+        }
+    }
+}
+
 }

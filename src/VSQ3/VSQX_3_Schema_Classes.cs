@@ -49,10 +49,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.venderField;
             }
             set
             {
+                this.venderField = value;
             }
         }
         /// <remarks/>
@@ -60,10 +61,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.versionField;
             }
             set
             {
+                this.versionField = value;
             }
         }
 
@@ -75,10 +77,11 @@ namespace VSQ3
             // children. IsNullable=false means null entries get no xsi:nil element.
             get
             {
-                return null;
+                return this.vVoiceTableField;
             }
             set
             {
+                this.vVoiceTableField = value;
             }
         }
 
@@ -87,10 +90,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.mixerField;
             }
             set
             {
+                this.mixerField = value;
             }
         }
 
@@ -99,10 +103,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.masterTrackField;
             }
             set
             {
+                this.masterTrackField = value;
             }
         }
 
@@ -114,10 +119,11 @@ namespace VSQ3
             // under the root. Changing this to XmlArrayItem would change the document shape.
             get
             {
-                return null;
+                return this.vsTrackField;
             }
             set
             {
+                this.vsTrackField = value;
             }
         }
 
@@ -129,10 +135,11 @@ namespace VSQ3
             // share one item name, so the wrapper name is what tells them apart.
             get
             {
-                return null;
+                return this.seTrackField;
             }
             set
             {
+                this.seTrackField = value;
             }
         }
 
@@ -142,10 +149,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.karaokeTrackField;
             }
             set
             {
+                this.karaokeTrackField = value;
             }
         }
 
@@ -155,10 +163,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.auxField;
             }
             set
             {
+                this.auxField = value;
             }
         }
     }
@@ -190,10 +199,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.vBSField;
             }
             set
             {
+                this.vBSField = value;
             }
         }
 
@@ -203,10 +213,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.vPCField;
             }
             set
             {
+                this.vPCField = value;
             }
         }
 
@@ -215,10 +226,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.compIDField;
             }
             set
             {
+                this.compIDField = value;
             }
         }
 
@@ -227,10 +239,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.vVoiceNameField;
             }
             set
             {
+                this.vVoiceNameField = value;
             }
         }
 
@@ -239,10 +252,11 @@ namespace VSQ3
         {
             get
             {
-                return null;
+                return this.vVoiceParamField;
             }
             set
             {
+                this.vVoiceParamField = value;
             }
         }
     }
@@ -275,10 +289,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.breField;
             }
             set
             {
+                this.breField = value;
             }
         }
 
@@ -288,10 +303,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.briField;
             }
             set
             {
+                this.briField = value;
             }
         }
 
@@ -301,10 +317,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.cleField;
             }
             set
             {
+                this.cleField = value;
             }
         }
 
@@ -314,10 +331,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.genField;
             }
             set
             {
+                this.genField = value;
             }
         }
 
@@ -327,10 +345,11 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.opeField;
             }
             set
             {
+                this.opeField = value;
             }
         }
     }
@@ -358,26 +377,27 @@ namespace VSQ3
         {
             get
             {
-                return 0;
+                return this.lockField;
             }
             set
             {
+                this.lockField = value;
             }
         }
 
         /// <remarks/>
         [XmlIgnore]
-        public bool lockSpecified
+        public bool LockLevelSpecified
         {
-            // XmlSerializer reads a member named lockSpecified as the switch for whether the lock
-            // attribute is written. XmlIgnore keeps it out of the XML itself. As shown it returns
-            // true, so the attribute is emitted on every serialize, even when the lock value is 0.
+            // XmlSerializer reads a member named LockLevelSpecified as the switch for whether the
+            // lock attribute is written. XmlIgnore keeps it out of the XML itself.
             get
             {
-                return true;
+                return this.lockFieldSpecified;
             }
             set
             {
+                this.lockFieldSpecified = value;
             }
         }
 
@@ -390,10 +410,178 @@ namespace VSQ3
             // the serializer fail.
             get
             {
-                return null;
+                return this.valueField;
             }
             set
             {
+                this.valueField = value;
+            }
+        }
+    }
+    [Serializable]
+    [global::System.CodeDom.Compiler.GeneratedCode("xsd", "4.0.30319.1")]
+    [global::System.Diagnostics.DebuggerStepThrough]
+    [global::System.ComponentModel.DesignerCategory("code")]
+    [XmlType(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/")]
+    [XmlRoot(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/", IsNullable=false)]
+    public class wavPart
+    {
+        private int posTickField;
+
+        private int playTimeField;
+
+        private XmlCDataSection partNameField;
+
+        private XmlCDataSection commentField;
+
+        private uint sampleRateField;
+
+        private byte sampleResoField;
+
+        private byte channelsField;
+
+        private XmlCDataSection filePathField;
+
+        /// <remarks/>
+        public int posTick
+        {
+            get
+            {
+                return this.posTickField;
+            }
+            set
+            {
+                this.posTickField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int playTime
+        {
+            get
+            {
+                return this.playTimeField;
+            }
+            set
+            {
+                this.playTimeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public XmlCDataSection partName
+        {
+            get
+            {
+                return this.partNameField;
+            }
+            set
+            {
+                this.partNameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public XmlCDataSection comment
+        {
+            get
+            {
+                return this.commentField;
+            }
+            set
+            {
+                this.commentField = value;
+            }
+        }
+
+        /// <remarks/>
+        public uint sampleRate
+        {
+            get
+            {
+                return this.sampleRateField;
+            }
+            set
+            {
+                this.sampleRateField = value;
+            }
+        }
+
+        /// <remarks/>
+        public byte sampleReso
+        {
+            get
+            {
+                return this.sampleResoField;
+            }
+            set
+            {
+                this.sampleResoField = value;
+            }
+        }
+
+        /// <remarks/>
+        public byte channels
+        {
+            get
+            {
+                return this.channelsField;
+            }
+            set
+            {
+                this.channelsField = value;
+            }
+        }
+
+        /// <remarks/>
+        public XmlCDataSection filePath
+        {
+            get
+            {
+                return this.filePathField;
+            }
+            set
+            {
+                this.filePathField = value;
+            }
+        }
+    }
+
+    [Serializable]
+    [global::System.CodeDom.Compiler.GeneratedCode("xsd", "4.0.30319.1")]
+    [global::System.Diagnostics.DebuggerStepThrough]
+    [global::System.ComponentModel.DesignerCategory("code")]
+    [XmlType(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/")]
+    [XmlRoot(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq3/", IsNullable=false)]
+    public class aux
+    {
+        private XmlCDataSection auxIDField;
+
+        private XmlCDataSection contentField;
+
+        /// <remarks/>
+        public XmlCDataSection auxID
+        {
+            get
+            {
+                return this.auxIDField;
+            }
+            set
+            {
+                this.auxIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public XmlCDataSection content
+        {
+            get
+            {
+                return this.contentField;
+            }
+            set
+            {
+                this.contentField = value;
             }
         }
     }

@@ -36,10 +36,11 @@ namespace VSQ4
         {
             get
             {
-                return 0;
+                return this.tField;
             }
             set
             {
+                this.tField = value;
             }
         }
 
@@ -48,10 +49,11 @@ namespace VSQ4
         {
             get
             {
-                return 0;
+                return this.playTimeField;
             }
             set
             {
+                this.playTimeField = value;
             }
         }
 
@@ -60,10 +62,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.nameField;
             }
             set
             {
+                this.nameField = value;
             }
         }
 
@@ -72,10 +75,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.commentField;
             }
             set
             {
+                this.commentField = value;
             }
         }
 
@@ -85,10 +89,11 @@ namespace VSQ4
         {
             get
             {
-                return 0;
+                return this.fsField;
             }
             set
             {
+                this.fsField = value;
             }
         }
 
@@ -98,10 +103,11 @@ namespace VSQ4
         {
             get
             {
-                return 0;
+                return this.rsField;
             }
             set
             {
+                this.rsField = value;
             }
         }
 
@@ -111,10 +117,11 @@ namespace VSQ4
         {
             get
             {
-                return 0;
+                return this.nChField;
             }
             set
             {
+                this.nChField = value;
             }
         }
 
@@ -123,10 +130,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.filePathField;
             }
             set
             {
+                this.filePathField = value;
             }
         }
     }
@@ -149,10 +157,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.idField;
             }
             set
             {
+                this.idField = value;
             }
         }
 
@@ -161,10 +170,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.contentField;
             }
             set
             {
+                this.contentField = value;
             }
         }
     }
@@ -185,10 +195,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.vVoiceField;
             }
             set
             {
+                this.vVoiceField = value;
             }
         }
     }
@@ -209,10 +220,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.vField;
             }
             set
             {
+                this.vField = value;
             }
         }
     }
@@ -233,10 +245,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.wavPartField;
             }
             set
             {
+                this.wavPartField = value;
             }
         }
     }
@@ -257,10 +270,11 @@ namespace VSQ4
         {
             get
             {
-                return null;
+                return this.wavPartField;
             }
             set
             {
+                this.wavPartField = value;
             }
         }
     }

@@ -636,6 +636,412 @@ namespace VSQ4 {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class tempo {
+        
+        private int tField;
+        
+        private int vField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("t")]
+        public int StartTick {
+            get {
+                return this.tField;
+            }
+            set {
+                this.tField = value;
+            }
+        }
+        
+        public int v {
+            get {
+                return this.vField;
+            }
+            set {
+                this.vField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class vsTrack {
+        
+        private byte tNoField;
+        
+        private string nameField;
+        
+        private string commentField;
+        
+        private musicalPart[] vsPartField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("tNo")]
+        public byte TrackNumber {
+            get {
+                return this.tNoField;
+            }
+            set {
+                this.tNoField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("vsPart")]
+        public musicalPart[] vsPart {
+            get {
+                return this.vsPartField;
+            }
+            set {
+                this.vsPartField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class musicalPart {
+        
+        private int tField;
+        
+        private int playTimeField;
+        
+        private string nameField;
+        
+        private string commentField;
+        
+        private stylePlugin sPlugField;
+        
+        private pStyle pStyleField;
+        
+        private singer[] singerField;
+        
+        private cc[] ccField;
+        
+        private note[] noteField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("t")]
+        public int StartTick {
+            get {
+                return this.tField;
+            }
+            set {
+                this.tField = value;
+            }
+        }
+        
+        public int playTime {
+            get {
+                return this.playTimeField;
+            }
+            set {
+                this.playTimeField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        public stylePlugin sPlug {
+            get {
+                return this.sPlugField;
+            }
+            set {
+                this.sPlugField = value;
+            }
+        }
+        
+        public pStyle pStyle {
+            get {
+                return this.pStyleField;
+            }
+            set {
+                this.pStyleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("singer")]
+        public singer[] singer {
+            get {
+                return this.singerField;
+            }
+            set {
+                this.singerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("cc")]
+        public cc[] cc {
+            get {
+                return this.ccField;
+            }
+            set {
+                this.ccField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("note")]
+        public note[] note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class stylePlugin {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        private string versionField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class singer {
+        
+        private int tField;
+        
+        private byte bsField;
+        
+        private byte pcField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("t")]
+        public int StartTick {
+            get {
+                return this.tField;
+            }
+            set {
+                this.tField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("bs")]
+        public byte BankSelect {
+            get {
+                return this.bsField;
+            }
+            set {
+                this.bsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("pc")]
+        public byte ProgramChange {
+            get {
+                return this.pcField;
+            }
+            set {
+                this.pcField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class cc {
+        
+        private int tField;
+        
+        private typeParamAttr vField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("t")]
+        public int StartTick {
+            get {
+                return this.tField;
+            }
+            set {
+                this.tField = value;
+            }
+        }
+        
+        public typeParamAttr v {
+            get {
+                return this.vField;
+            }
+            set {
+                this.vField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class note {
+        
+        private int tField;
+        
+        private int durField;
+        
+        private byte nField;
+        
+        private byte vField;
+        
+        private string yField;
+        
+        private typePhonemes pField;
+        
+        private typeParamAttr[] nStyleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("t")]
+        public int StartTick {
+            get {
+                return this.tField;
+            }
+            set {
+                this.tField = value;
+            }
+        }
+        
+        public int dur {
+            get {
+                return this.durField;
+            }
+            set {
+                this.durField = value;
+            }
+        }
+        
+        public byte n {
+            get {
+                return this.nField;
+            }
+            set {
+                this.nField = value;
+            }
+        }
+        
+        public byte v {
+            get {
+                return this.vField;
+            }
+            set {
+                this.vField = value;
+            }
+        }
+        
+        public string y {
+            get {
+                return this.yField;
+            }
+            set {
+                this.yField = value;
+            }
+        }
+        
+        public typePhonemes p {
+            get {
+                return this.pField;
+            }
+            set {
+                this.pField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("v", IsNullable=false)]
+        public typeParamAttr[] nStyle {
+            get {
+                return this.nStyleField;
+            }
+            set {
+                this.nStyleField = value;
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -26,7 +26,7 @@ namespace VSQ4 {
         }
         
         [XmlIgnoreAttribute()]
-        public bool lockSpecified {
+        public bool LockedSpecified {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
                 return this.lockSpecifiedField;
             }
