@@ -61,7 +61,7 @@ namespace VSQX.Tests
                 new object[] { part.posTick, part.playTime, part.partName.Value, part.comment.Value, part.stylePlugin.stylePluginName.Value });
             Assert.Equal(new[] { "accent", "bendDep" }, part.partStyle.Select(a => a.id));
             Assert.Equal(127, part.phraseStyle[0].attr[0].Value);
-            Assert.Equal(2, part.singer[0].VoiceTimbre);
+            Assert.Equal(2, part.singer[0].ProgramChange);
             Assert.Equal(new object[] { 480, "PIT", -100 }, new object[] { part.mCtrl[1].posTick, part.mCtrl[1].attr.id, part.mCtrl[1].attr.Value });
             Assert.Equal(new object[] { 120, "BRE", 10 }, new object[] { part.sCtrl[0].posTick, part.sCtrl[0].attr.id, part.sCtrl[0].attr.Value });
             Assert.Equal(2, part.note.Length);
@@ -91,7 +91,7 @@ namespace VSQX.Tests
             Assert.True(mixer.masterUnit.plug[0].presetNoSpecified);
             Assert.Equal("Return", mixer.masterUnit.plugSR.name);
             Assert.False(mixer.masterUnit.plugSR.presetNoSpecified);
-            Assert.Equal(new[] { -12, -3 }, new[] { mixer.masterUnit.RenderLevel, mixer.masterUnit.Volume });
+            Assert.Equal(new[] { -12, -3 }, new[] { mixer.masterUnit.ReturnLevel, mixer.masterUnit.Volume });
             Assert.Equal(new[] { 0, 1 }, mixer.vsUnit.Select(u => (int)u.TrackNumber));
             Assert.Equal(new[] { 32, 70, -11 }, new[] { mixer.vsUnit[1].pan, mixer.monoUnit.pan, mixer.stUnit.Volume });
 

@@ -489,9 +489,9 @@ public class singer {
     
     private int posTickField;
     
-    private byte voiceBrightnessField;
+    private byte vBSField;
     
-    private byte voiceTimbreField;
+    private byte vPCField;
     
     public int posTick {
         get {
@@ -503,22 +503,22 @@ public class singer {
     }
     
     [System.Xml.Serialization.XmlElementAttribute("vBS")]
-    public byte VoiceBrightness {
+    public byte BankSelect {
         get {
-            return this.voiceBrightnessField;
+            return this.vBSField;
         }
         set {
-            this.voiceBrightnessField = value;
+            this.vBSField = value;
         }
     }
     
     [System.Xml.Serialization.XmlElementAttribute("vPC")]
-    public byte VoiceTimbre {
+    public byte ProgramChange {
         get {
-            return this.voiceTimbreField;
+            return this.vPCField;
         }
         set {
-            this.voiceTimbreField = value;
+            this.vPCField = value;
         }
     }
 }

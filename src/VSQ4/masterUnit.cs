@@ -16,7 +16,7 @@ namespace VSQ4 {
         
         private plugSR plugSRField;
         
-        private int renderLevelField;
+        private int returnLevelField;
         
         private int volumeField;
         
@@ -49,12 +49,12 @@ namespace VSQ4 {
         }
         
         [XmlElementAttribute("rLvl")]
-        public int RenderLevel {
+        public int ReturnLevel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
-                return this.renderLevelField;
+                return this.returnLevelField;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
-                this.renderLevelField = value;
+                this.returnLevelField = value;
             }
         }
         
