@@ -21,49 +21,49 @@ namespace VSQ4 {
         private int volumeField;
         
         public short oDev {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.oDevField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.oDevField = value;
             }
         }
         
         [XmlElementAttribute("plug")]
         public Plugin[] plug {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.plugField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.plugField = value;
             }
         }
         
         public plugSR plugSR {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.plugSRField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.plugSRField = value;
             }
         }
         
         [XmlElementAttribute("rLvl")]
         public int ReturnLevel {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.returnLevelField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.returnLevelField = value;
             }
         }
         
         [XmlElementAttribute("vol")]
         public int Volume {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.volumeField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.volumeField = value;
             }
         }

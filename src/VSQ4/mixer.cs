@@ -19,38 +19,38 @@ namespace VSQ4 {
         private stUnit stUnitField;
         
         public masterUnit masterUnit {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.masterUnitField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.masterUnitField = value;
             }
         }
         
         [XmlElementAttribute("vsUnit")]
         public vsUnit[] vsUnit {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.vsUnitField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.vsUnitField = value;
             }
         }
         
         public monoUnit monoUnit {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.monoUnitField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.monoUnitField = value;
             }
         }
         
         public stUnit stUnit {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.stUnitField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.stUnitField = value;
             }
         }

@@ -15,20 +15,20 @@ namespace VSQ4 {
         
         [XmlAttributeAttribute()]
         public string id {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.idField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.idField = value;
             }
         }
         
         [XmlTextAttribute()]
         public int Value {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.valueField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.valueField = value;
             }
         }

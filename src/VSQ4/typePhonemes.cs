@@ -17,30 +17,30 @@ namespace VSQ4 {
         
         [XmlAttributeAttribute("lock")]
         public byte Locked {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.lockedField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.lockedField = value;
             }
         }
         
         [XmlIgnoreAttribute()]
         public bool LockedSpecified {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.lockSpecifiedField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.lockSpecifiedField = value;
             }
         }
         
         [XmlTextAttribute()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.valueField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.valueField = value;
             }
         }

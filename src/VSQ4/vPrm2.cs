@@ -24,60 +24,60 @@ namespace VSQ4 {
         
         [XmlElementAttribute("bre")]
         public sbyte Breathiness {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.breathinessField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.breathinessField = value;
             }
         }
         
         [XmlElementAttribute("bri")]
         public sbyte Brightness {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.brightnessField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.brightnessField = value;
             }
         }
         
         [XmlElementAttribute("cle")]
         public sbyte Clearness {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.clearnessField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.clearnessField = value;
             }
         }
         
         [XmlElementAttribute("gen")]
         public sbyte Gender {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.genderField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.genderField = value;
             }
         }
         
         [XmlElementAttribute("ope")]
         public sbyte Opening {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.openingField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.openingField = value;
             }
         }
         
         [XmlElementAttribute("vol")]
         public sbyte Volume {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {
+            get {
                 return this.volumeField;
             }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+            set {
                 this.volumeField = value;
             }
         }
